@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace Datenzugriff_EntityFramework
 {

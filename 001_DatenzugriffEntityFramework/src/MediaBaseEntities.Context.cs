@@ -1,9 +1,9 @@
 namespace Datenzugriff_EntityFramework
 {
     using System.Data.Common;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-	using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+	using System.Data.Entity.Core.Objects.DataClasses;
     
     
     public partial class MediaBaseEntities : ObjectContext
