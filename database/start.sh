@@ -7,7 +7,7 @@ cd "$(dirname "$0")/.."
 TDS_PORT=${TDS_PORT:-1433}
 POSTGRES=${POSTGRES:-Host=localhost;Port=5432;Username=mediabase;Password=mediabase}
 
-pg_lsclusters -h | while read -r version cluster _; do pg_ctlcluster "$version" "$cluster" start 2>/dev/null || true; done
+pg_lsclusters -h | while read -r version cluster _; do pg_ctlcluster "$version" "$cluster" start >/dev/null 2>&1 || true; done
 as_postgres() { runuser -u postgres -- "$@"; }
 for _ in $(seq 30); do as_postgres psql -qtAc 'SELECT 1' >/dev/null 2>&1 && break; sleep 1; done
 if [ -z "$(as_postgres psql -qtAc "SELECT 1 FROM pg_roles WHERE rolname = 'mediabase'")" ]; then

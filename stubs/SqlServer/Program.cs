@@ -358,7 +358,7 @@ sealed class Session(TcpClient client, string postgres)
             if (type == typeof(int)) w.Write([0x26, 4]);
             else if (type == typeof(short)) w.Write([0x26, 1]);
             else if (type == typeof(bool)) w.Write([0x68, 1]);
-            else if (type == typeof(TimeSpan)) w.Write([0x29, 7]);
+            else if (type == typeof(TimeOnly)) w.Write([0x29, 7]);
             else w.Write([0xE7, 0xFF, 0xFF, .. Collation]);
             w.Write(Chars(reader.GetName(i)));
         }
@@ -371,13 +371,13 @@ sealed class Session(TcpClient client, string postgres)
         {
             object value = reader.GetValue(i);
             var type = reader.GetFieldType(i);
-            if (type == typeof(int) || type == typeof(short) || type == typeof(bool) || type == typeof(TimeSpan))
+            if (type == typeof(int) || type == typeof(short) || type == typeof(bool) || type == typeof(TimeOnly))
             {
                 if (value is DBNull) w.Write((byte)0);
                 else if (value is int number) { w.Write((byte)4); w.Write(number); }
                 else if (value is short tiny) { w.Write((byte)1); w.Write((byte)tiny); }
                 else if (value is bool flag) { w.Write((byte)1); w.Write(flag); }
-                else { w.Write((byte)5); w.Write(BitConverter.GetBytes(((TimeSpan)value).Ticks)[..5]); }
+                else { w.Write((byte)5); w.Write(BitConverter.GetBytes(((TimeOnly)value).Ticks)[..5]); }
             }
             else if (value is DBNull)
             {
