@@ -299,6 +299,8 @@ sealed class Session(TcpClient client, string postgres)
     {
         const RegexOptions ignoreCase = RegexOptions.IgnoreCase;
         sql = Regex.Replace(sql, @"\[([^\]]*)\]", "\"$1\"");
+        // A bit column compared with 1 or 0: a quoted literal takes the column's type, boolean too.
+        sql = Regex.Replace(sql, @"(""\w+"")\s*=\s*([01])\b", "$1 = '$2'");
         sql = Regex.Replace(sql, @"^\s*INSERT\s+(?!INTO\b)", "INSERT INTO ", ignoreCase);
         sql = Regex.Replace(sql, @"@@ROWCOUNT\s*>\s*0\s+AND\s+", "", ignoreCase);
         sql = Regex.Replace(sql, @"\bscope_identity\(\)", "lastval()", ignoreCase);
