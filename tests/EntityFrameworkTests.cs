@@ -1,4 +1,6 @@
 using System;
+using System.Data.Entity.Core;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Datenzugriff_EntityFramework;
@@ -126,6 +128,18 @@ public class EntityFrameworkTests
             Assert.Equal(dvd.Titel, readDVD.Titel);
             Assert.Equal((byte)2, readDVD.Laendercode);
             Assert.Equal(120, readDVD.Dauer);
+        }
+    }
+
+    [Fact]
+    public void SaveChangesRefusesATrackWhoseCDDoesNotExist()
+    {
+        using (var context = new MediaBaseEntities())
+        {
+            context.AddToCD_Track(CD_Track.CreateCD_Track(0, int.MaxValue));
+
+            var error = Assert.Throws<UpdateException>(() => context.SaveChanges());
+            Assert.Contains("CD_Track", Assert.IsType<SqlException>(error.InnerException).Message);
         }
     }
 }

@@ -295,7 +295,7 @@ sealed class Session(TcpClient client, string postgres)
     }
 
     // The T-SQL forms that the clients generate and PostgreSQL does not take, each rewritten on its own.
-    public static string[] Translate(string sql)
+    static string[] Translate(string sql)
     {
         const RegexOptions ignoreCase = RegexOptions.IgnoreCase;
         sql = Regex.Replace(sql, @"\[([^\]]*)\]", "\"$1\"");
