@@ -45,15 +45,23 @@ sealed class Session(TcpClient client, string postgres)
             {
                 var (type, data) = ReadMessage();
                 var response = new BinaryWriter(new MemoryStream());
-                switch (type)
+                try
                 {
-                    case Prelogin: WritePrelogin(response); break;
-                    case Login7: Login(response, data); break;
-                    case SqlBatch: Execute(response, Encoding.Unicode.GetString(data, Headers(data), data.Length - Headers(data)), []); break;
-                    case Rpc: ExecuteRpc(response, data); break;
-                    case TransactionManager: ManageTransaction(response, data); break;
-                    case Attention: Done(response, DoneAttention, 0); break;
-                    default: Error(response, $"TDS message type {type} is not supported"); Done(response, DoneError, 0); break;
+                    switch (type)
+                    {
+                        case Prelogin: WritePrelogin(response); break;
+                        case Login7: Login(response, data); break;
+                        case SqlBatch: Execute(response, Encoding.Unicode.GetString(data, Headers(data), data.Length - Headers(data)), []); break;
+                        case Rpc: ExecuteRpc(response, data); break;
+                        case TransactionManager: ManageTransaction(response, data); break;
+                        case Attention: Done(response, DoneAttention, 0); break;
+                        default: throw new NotSupportedException($"TDS message type {type} is not supported");
+                    }
+                }
+                catch (NotSupportedException e)
+                {
+                    Error(response, e.Message);
+                    Done(response, DoneError, 0);
                 }
                 Send(((MemoryStream)response.BaseStream).ToArray());
             }
@@ -205,7 +213,7 @@ sealed class Session(TcpClient client, string postgres)
             }
             Done(w, 0, 0);
         }
-        catch (Exception e) when (e is NpgsqlException or NotSupportedException or InvalidOperationException)
+        catch (Exception e) when (e is NpgsqlException or InvalidOperationException)
         {
             Error(w, e.Message);
             Done(w, DoneError, 0);
