@@ -30,6 +30,15 @@ sealed class Session(TcpClient client, string postgres)
     // SQL_Latin1_General_CP1_CI_AS
     static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
     static readonly byte[] Version = [10, 0, 0x06, 0x40]; // SQL Server 2008, 10.0.1600
+    // The TYPE_INFO of the column types sent with a length byte: integer -> int, smallint -> tinyint,
+    // boolean -> bit, time -> time. Anything else is sent as nvarchar(max).
+    static readonly Dictionary<Type, byte[]> FixedTypes = new()
+    {
+        [typeof(int)] = [0x26, 4],
+        [typeof(short)] = [0x26, 1],
+        [typeof(bool)] = [0x68, 1],
+        [typeof(TimeOnly)] = [0x29, 7],
+    };
 
     readonly NetworkStream stream = client.GetStream();
     NpgsqlConnection db;
@@ -250,8 +259,7 @@ sealed class Session(TcpClient client, string postgres)
                 int length = data[pos + 1];
                 pos += 2 + length;
                 if (length == 0) return new NpgsqlParameter { Value = DBNull.Value };
-                long value = 0;
-                for (int i = length - 1; i >= 0; i--) value = value << 8 | data[pos - length + i];
+                long value = LittleEndian(data, pos - length, length);
                 return new NpgsqlParameter
                 {
                     Value = type == 0x68 ? value != 0 : length == 8 ? value : length == 4 ? (int)value : (object)(short)value,
@@ -262,8 +270,7 @@ sealed class Session(TcpClient client, string postgres)
                 int scale = data[pos], length = data[pos + 1];
                 pos += 2 + length;
                 if (length == 0) return new NpgsqlParameter { Value = DBNull.Value, NpgsqlDbType = NpgsqlDbType.Time };
-                long units = 0;
-                for (int i = length - 1; i >= 0; i--) units = units << 8 | data[pos - length + i];
+                long units = LittleEndian(data, pos - length, length);
                 return new NpgsqlParameter { Value = TimeSpan.FromTicks(units * (long)Math.Pow(10, 7 - scale)), NpgsqlDbType = NpgsqlDbType.Time };
             }
             case 0xE7: // NVARCHAR
@@ -280,6 +287,13 @@ sealed class Session(TcpClient client, string postgres)
             default:
                 throw new NotSupportedException($"Parameter type 0x{type:X2} is not supported");
         }
+    }
+
+    static long LittleEndian(byte[] data, int start, int length)
+    {
+        long value = 0;
+        for (int i = length - 1; i >= 0; i--) value = value << 8 | data[start + i];
+        return value;
     }
 
     static byte[] ReadShortLength(byte[] data, ref int pos)
@@ -355,7 +369,6 @@ sealed class Session(TcpClient client, string postgres)
         }
     }
 
-    // integer -> int, smallint -> tinyint, boolean -> bit, time -> time, anything else -> nvarchar(max).
     static void WriteColumns(BinaryWriter w, NpgsqlDataReader reader)
     {
         w.Write((byte)0x81);
@@ -364,12 +377,7 @@ sealed class Session(TcpClient client, string postgres)
         {
             w.Write(0); // user type
             w.Write((ushort)1); // nullable
-            var type = reader.GetFieldType(i);
-            if (type == typeof(int)) w.Write([0x26, 4]);
-            else if (type == typeof(short)) w.Write([0x26, 1]);
-            else if (type == typeof(bool)) w.Write([0x68, 1]);
-            else if (type == typeof(TimeOnly)) w.Write([0x29, 7]);
-            else w.Write([0xE7, 0xFF, 0xFF, .. Collation]);
+            w.Write(FixedTypes.TryGetValue(reader.GetFieldType(i), out byte[] typeInfo) ? typeInfo : [0xE7, 0xFF, 0xFF, .. Collation]);
             w.Write(Chars(reader.GetName(i)));
         }
     }
@@ -380,8 +388,7 @@ sealed class Session(TcpClient client, string postgres)
         for (int i = 0; i < reader.FieldCount; i++)
         {
             object value = reader.GetValue(i);
-            var type = reader.GetFieldType(i);
-            if (type == typeof(int) || type == typeof(short) || type == typeof(bool) || type == typeof(TimeOnly))
+            if (FixedTypes.ContainsKey(reader.GetFieldType(i)))
             {
                 if (value is DBNull) w.Write((byte)0);
                 else if (value is int number) { w.Write((byte)4); w.Write(number); }
