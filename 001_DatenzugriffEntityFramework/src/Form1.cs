@@ -21,9 +21,7 @@ namespace Datenzugriff_EntityFramework
 
             // Include loads every CD's tracks in the same query, so selecting a CD needs no
             // further database round trip.
-            var cdsWithTracks = mediaBaseContext.CD.Include("CD_Track");
-
-            cboCD.DataSource = cdsWithTracks;
+            cboCD.DataSource = mediaBaseContext.CD.Include("CD_Track");
             cboCD.DisplayMember = "Titel";
         }
 
