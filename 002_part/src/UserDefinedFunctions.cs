@@ -10,7 +10,8 @@ public class UserDefinedFunctions
         return new SqlString("CLR-Testfunktion funktioniert!");
     }
     [SqlFunction]
-    public static int UFN_HashFromText(SqlString Zeile)        {
+    public static int UFN_HashFromText(SqlString Zeile)
+    {
         // Different texts can share a hash, so equal hashes never prove equal text.
         return Zeile.GetHashCode();
     }
